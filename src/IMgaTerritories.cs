@@ -1,0 +1,68 @@
+namespace GmeLib {
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
+    using System.Collections;
+    
+    
+    /// <summary>
+    /// COM interop view of a territory collection, with the same member layout and DispIds as the
+    /// registry node collection.
+    /// </summary>
+    [ComImport()]
+    [Guid("c87caa70-c1fd-11d3-9ad2-00aa00b6fe26")]
+    [TypeLibType(4160)]
+    public interface IMgaTerritories : IEnumerable {
+        
+        [DispId(0x60030000)]
+        int Count {
+            [DispId(0x60030000)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        /// <summary>
+        /// DispId 0 is the default member, so late-bound callers can index the collection directly.
+        /// </summary>
+        [DispId(0)]
+        IMgaTerritory this[[In()] int n] {
+            [DispId(0)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        /// <summary>
+        /// DispId -4 is the new-enum slot. The custom marshaler turns IEnumVARIANT into a managed
+        /// IEnumerator so foreach works.
+        /// </summary>
+        [DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, " +
+            "PublicKeyToken=b03f5f7f11d50a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+        
+        [DispId(0x60030003)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetAll([In()] int Count, [MarshalAs(UnmanagedType.Interface)] out IMgaTerritory p);
+        
+        [DispId(0x60030004)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Insert([In()] [MarshalAs(UnmanagedType.Interface)] IMgaTerritory p, [In()] int at);
+        
+        [DispId(0x60030005)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Append([In()] [MarshalAs(UnmanagedType.Interface)] IMgaTerritory p);
+        
+        /// <summary>
+        /// Searching begins at the start index, so repeat calls can find later matches.
+        /// </summary>
+        [DispId(0x60030006)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int Find([In()] [MarshalAs(UnmanagedType.Interface)] IMgaTerritory p, [In()] int start);
+        
+        [DispId(0x60030007)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Remove([In()] int n);
+    }
+}
