@@ -114,7 +114,24 @@ public interface IMgaComponent {
     [MethodImpl(MethodImplOptions.InternalCall)]
     void Initialize ([MarshalAs(UnmanagedType.Interface)]IMgaProject p);
     [MethodImpl(MethodImplOptions.InternalCall)]
-    void Enable (bool newVal); }
+    void Enable (bool newVal);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string get_ComponentName ();
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    componenttype_enum get_ComponentType ();
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string get_Paradigm ();
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    void set_InteractiveMode ([In]bool enabled);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    bool get_InteractiveMode (); }
 /// <summary>
 /// COM interop does not take the base interface's slots into a derived ComImport interface. The
 /// inherited methods are therefore declared again here, first and in the same order, so that
@@ -130,6 +147,23 @@ public interface IMgaComponentEx : IMgaComponent {
     void Initialize ([MarshalAs(UnmanagedType.Interface)]IMgaProject p);
     [MethodImpl(MethodImplOptions.InternalCall)]
     void Enable (bool newVal);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string get_ComponentName ();
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    componenttype_enum get_ComponentType ();
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string get_Paradigm ();
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    void set_InteractiveMode ([In]bool enabled);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    bool get_InteractiveMode ();
     /// <summary>
     /// selectedobjs is In, Out, so a component can replace or change the selection it receives and
     /// the caller sees the result.
@@ -141,7 +175,18 @@ public interface IMgaComponentEx : IMgaComponent {
     /// InvokeEx cannot carry.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
-    void ObjectsInvokeEx ([MarshalAs(UnmanagedType.Interface), In]IMgaProject Project,[MarshalAs(UnmanagedType.Interface), In]IMgaObject currentobj,[MarshalAs(UnmanagedType.Interface), In, Out]IMgaObjects selectedobjs,[In]int param); }
+    void ObjectsInvokeEx ([MarshalAs(UnmanagedType.Interface), In]IMgaProject Project,[MarshalAs(UnmanagedType.Interface), In]IMgaObject currentobj,[MarshalAs(UnmanagedType.Interface), In, Out]IMgaObjects selectedobjs,[In]int param);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object get_ComponentParameter ([MarshalAs(UnmanagedType.BStr), In]string Name);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    void set_ComponentParameter ([MarshalAs(UnmanagedType.BStr), In]string Name,[MarshalAs(UnmanagedType.Struct), In]object pVal);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string get_ComponentProgID (); }
 [ComVisible(false)]
 public delegate void IMgaComponentEx_InvokeExEventHandler ([MarshalAs (UnmanagedType.Interface), In]IMgaProject Project,[MarshalAs (UnmanagedType.Interface), In]IMgaFCO currentobj,[MarshalAs(UnmanagedType.Interface), In, Out]IMgaFCOs selectedobjs,[In]int param);
 [ComVisible(false)]
