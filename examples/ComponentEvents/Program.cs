@@ -27,7 +27,8 @@ class Program
         {
             sink.Initialize(project);
             sink.Invoke(project, null, 16);
-            if (sink.get_ComponentName() != null) Console.WriteLine("Component name: " + sink.get_ComponentName());
+            string answer = sink.get_ComponentName();
+            if (answer != null) Console.WriteLine("Component name: " + answer);
         }
         foreach (IMgaComponentEx sink in source.Sinks<IMgaComponentEx>())
             sink.InvokeEx(project, null, null, 16);
