@@ -237,7 +237,7 @@ namespace GmeLib {
     /// the registry accessors here mirror those on the metamodel objects.
     /// </summary>
     [ComImport]
-    [Guid("83BA323D-B758-11D3-ABAE-000002387500")]
+    [Guid("83BA323D-B758-11D3-ABAE-000000000000")]
     [TypeLibType((short)0x1040)]
     public interface IMgaMetaRegNode {
         [DispId(0x60030000)]

@@ -22,6 +22,9 @@ namespace GmeLib.Tests
                 Assert.Equal(pair.Item2, join.SourceInterface);
                 Assert.True(pair.Item1.IsAssignableFrom(join.EventProvider));
             }
+
+            foreach (var meta in Array.FindAll(typeof(GMEApplClass).Assembly.GetTypes(), t => t.GUID.ToString().StartsWith("83ba32")))
+                Assert.EndsWith("-b758-11d3-abae-000000000000", meta.GUID.ToString());
         }
     }
 }
