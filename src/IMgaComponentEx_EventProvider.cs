@@ -92,8 +92,9 @@ namespace GmeLib
             lock(this)
             {
                 // The count is captured before removal. It is safe to use as the loop bound only
-                // because the loop breaks right after the first RemoveAt.
-                int count = m_aEventSinkHelpers.Count;
+                // because the loop breaks right after the first RemoveAt. With no list, as before
+                // the first add or after the last remove, it is 0 and nothing is removed.
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
@@ -115,8 +116,6 @@ namespace GmeLib
                         if (count <= 1)
                         {
                             m_ConnectionPoint = null;
-                            // After this reset, a remove call with no add in between dereferences
-                            // a null list.
                             m_aEventSinkHelpers = null;
                         }
 
@@ -153,7 +152,7 @@ namespace GmeLib
         {
             lock(this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
@@ -205,7 +204,7 @@ namespace GmeLib
         {
             lock(this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
@@ -257,7 +256,7 @@ namespace GmeLib
         {
             lock(this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
@@ -309,7 +308,7 @@ namespace GmeLib
         {
             lock(this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
@@ -361,7 +360,7 @@ namespace GmeLib
         {
             lock(this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
@@ -413,7 +412,7 @@ namespace GmeLib
         {
             lock(this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
@@ -465,7 +464,7 @@ namespace GmeLib
         {
             lock(this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
@@ -517,7 +516,7 @@ namespace GmeLib
         {
             lock(this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
@@ -569,7 +568,7 @@ namespace GmeLib
         {
             lock(this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
@@ -621,7 +620,7 @@ namespace GmeLib
         {
             lock(this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
@@ -673,7 +672,7 @@ namespace GmeLib
         {
             lock(this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
@@ -725,7 +724,7 @@ namespace GmeLib
         {
             lock(this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];

@@ -165,7 +165,7 @@ namespace GmeLib
 		try {
 			// The count is cached for the loop. This works because the loop breaks right after the
 			// single RemoveAt, so the shifted indices are never read.
-			int nItems = m_aEventSinkHelpers.Count;
+			int nItems = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 			for(int index = 0; index < nItems; ++index)
 			{
 				IMgaComponent_SinkHelper helper = (IMgaComponent_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -212,7 +212,7 @@ namespace GmeLib
 		{
 		System.Threading.Monitor.Enter(this);
 		try {
-			int nItems = m_aEventSinkHelpers.Count;
+			int nItems = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 			for(int index = 0; index < nItems; ++index)
 			{
 				IMgaComponent_SinkHelper helper = (IMgaComponent_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -252,7 +252,7 @@ namespace GmeLib
 		{
 		System.Threading.Monitor.Enter(this);
 		try {
-			int nItems = m_aEventSinkHelpers.Count;
+			int nItems = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 			for(int index = 0; index < nItems; ++index)
 			{
 				IMgaComponent_SinkHelper helper = (IMgaComponent_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -292,7 +292,7 @@ namespace GmeLib
 		{
 		System.Threading.Monitor.Enter(this);
 		try {
-			int nItems = m_aEventSinkHelpers.Count;
+			int nItems = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 			for(int index = 0; index < nItems; ++index)
 			{
 				IMgaComponent_SinkHelper helper = (IMgaComponent_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -332,7 +332,7 @@ namespace GmeLib
 		{
 		System.Threading.Monitor.Enter(this);
 		try {
-			int nItems = m_aEventSinkHelpers.Count;
+			int nItems = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 			for(int index = 0; index < nItems; ++index)
 			{
 				IMgaComponent_SinkHelper helper = (IMgaComponent_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -372,7 +372,7 @@ namespace GmeLib
 		{
 		System.Threading.Monitor.Enter(this);
 		try {
-			int nItems = m_aEventSinkHelpers.Count;
+			int nItems = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 			for(int index = 0; index < nItems; ++index)
 			{
 				IMgaComponent_SinkHelper helper = (IMgaComponent_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -412,7 +412,7 @@ namespace GmeLib
 		{
 		System.Threading.Monitor.Enter(this);
 		try {
-			int nItems = m_aEventSinkHelpers.Count;
+			int nItems = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 			for(int index = 0; index < nItems; ++index)
 			{
 				IMgaComponent_SinkHelper helper = (IMgaComponent_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -452,7 +452,7 @@ namespace GmeLib
 		{
 		System.Threading.Monitor.Enter(this);
 		try {
-			int nItems = m_aEventSinkHelpers.Count;
+			int nItems = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 			for(int index = 0; index < nItems; ++index)
 			{
 				IMgaComponent_SinkHelper helper = (IMgaComponent_SinkHelper)(m_aEventSinkHelpers[index]);

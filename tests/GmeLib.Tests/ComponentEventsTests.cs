@@ -135,6 +135,8 @@ namespace GmeLib.Tests
             }
 
             var connected = source.Events<IMgaComponent_Event>();
+            connected.remove_Enable(enable);
+            source.Events<IMgaComponentEx_Event>().remove_get_ComponentProgID(() => null);
             connected.add_Enable(enable);
             connected.remove_Enable(on => { });
             source.Sinks<IMgaComponent>().Single().Enable(false);
