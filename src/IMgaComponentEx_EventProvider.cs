@@ -753,8 +753,21 @@ namespace GmeLib
         //-----------------------------------------------------
         public void Dispose()
         {
-            // Only suppresses finalization. It does not unadvise any sinks that are still
-            // connected.
+            // Unadvises every sink that is still connected and drops the connection point, under
+            // the same lock as add and remove; with no connection open it only suppresses
+            // finalization.
+            lock(this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IMgaComponentEx_SinkHelper spSinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(spSinkHelper.m_dwCookie);
+                    }
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
     }

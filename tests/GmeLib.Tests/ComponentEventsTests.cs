@@ -70,7 +70,7 @@ namespace GmeLib.Tests
         }
 
         [Fact]
-        public void ComponentExHandlersAreAdvisedCalledAndRemoved()
+        public void ComponentExHandlersAreAdvisedCalledRemovedAndDisposed()
         {
             var events = source.Events<IMgaComponentEx_Event>();
             var settings = new Dictionary<string, object>();
@@ -115,6 +115,8 @@ namespace GmeLib.Tests
             Assert.Empty(source.Sinks<IMgaComponentEx>());
             events.add_get_ComponentProgID(progID);
             Assert.Equal("Mga.Checker", source.Sinks<IMgaComponentEx>().Single().get_ComponentProgID());
+            ((IDisposable)events).Dispose();
+            Assert.Empty(source.Sinks<IMgaComponentEx>());
         }
 
         [Fact]
