@@ -46,9 +46,9 @@ namespace GmeLib
 			return null;
 		}
 
-		public void set_InteractiveMode(bool a) {
+		public void set_InteractiveMode(bool enabled) {
 			if (m_set_InteractiveModeDelegate != null)
-				m_set_InteractiveModeDelegate(a);
+				m_set_InteractiveModeDelegate(enabled);
 			return ;
 		}
 
@@ -57,15 +57,15 @@ namespace GmeLib
 			return false;
 		}
 
-		public void Enable(bool a) {
+		public void Enable(bool newVal) {
 			if (m_EnableDelegate != null)
-				m_EnableDelegate(a);
+				m_EnableDelegate(newVal);
 			return ;
 		}
 
-		public void Initialize(GmeLib.IMgaProject a) {
+		public void Initialize(GmeLib.IMgaProject p) {
 			if (m_InitializeDelegate != null)
-				m_InitializeDelegate(a);
+				m_InitializeDelegate(p);
 			return ;
 		}
 
@@ -73,9 +73,9 @@ namespace GmeLib
 		/// The project, the FCO collection and the int are forwarded as they are. Any exception
 		/// from the handler propagates back to the COM caller.
 		/// </summary>
-		public void Invoke(GmeLib.IMgaProject a, GmeLib.IMgaFCOs b, int c) {
+		public void Invoke(GmeLib.IMgaProject Project, GmeLib.IMgaFCOs selectedobjs, int param) {
 			if (m_InvokeDelegate != null)
-				m_InvokeDelegate(a, b, c);
+				m_InvokeDelegate(Project, selectedobjs, param);
 			return ;
 		}
 
@@ -525,14 +525,14 @@ namespace GmeLib
 		/// The parameter getter returns null when no handler is set. Callers cannot tell that apart
 		/// from a handler that returns null.
 		/// </summary>
-		public object get_ComponentParameter(string a) {
-			if (m_get_ComponentParameterDelegate != null) return m_get_ComponentParameterDelegate(a);
+		public object get_ComponentParameter(string Name) {
+			if (m_get_ComponentParameterDelegate != null) return m_get_ComponentParameterDelegate(Name);
 			return null;
 		}
 
-		public void set_ComponentParameter(string a, object b) {
+		public void set_ComponentParameter(string Name, object pVal) {
 			if (m_set_ComponentParameterDelegate != null)
-				m_set_ComponentParameterDelegate(a, b);
+				m_set_ComponentParameterDelegate(Name, pVal);
 			return ;
 		}
 
@@ -545,17 +545,17 @@ namespace GmeLib
 		/// The arguments are passed to the handler unchanged, with no null or range checks on the
 		/// objects or on the trailing int.
 		/// </summary>
-		public void ObjectsInvokeEx(GmeLib.IMgaProject a, GmeLib.IMgaObject b, GmeLib.IMgaObjects
-			c, int d) {
+		public void ObjectsInvokeEx(GmeLib.IMgaProject Project, GmeLib.IMgaObject currentobj, GmeLib.IMgaObjects
+			selectedobjs, int param) {
 			if (m_ObjectsInvokeExDelegate != null)
-				m_ObjectsInvokeExDelegate(a, b, c, d);
+				m_ObjectsInvokeExDelegate(Project, currentobj, selectedobjs, param);
 			return ;
 		}
 
-		public void InvokeEx(GmeLib.IMgaProject a, GmeLib.IMgaFCO b, GmeLib.IMgaFCOs c, int
-			d) {
+		public void InvokeEx(GmeLib.IMgaProject Project, GmeLib.IMgaFCO currentobj, GmeLib.IMgaFCOs selectedobjs, int
+			param) {
 			if (m_InvokeExDelegate != null)
-				m_InvokeExDelegate(a, b, c, d);
+				m_InvokeExDelegate(Project, currentobj, selectedobjs, param);
 			return ;
 		}
 
@@ -574,9 +574,9 @@ namespace GmeLib
 			return null;
 		}
 
-		public void set_InteractiveMode(bool a) {
+		public void set_InteractiveMode(bool enabled) {
 			if (m_set_InteractiveModeDelegate != null)
-				m_set_InteractiveModeDelegate(a);
+				m_set_InteractiveModeDelegate(enabled);
 			return ;
 		}
 
@@ -585,21 +585,21 @@ namespace GmeLib
 			return false;
 		}
 
-		public void Enable(bool a) {
+		public void Enable(bool newVal) {
 			if (m_EnableDelegate != null)
-				m_EnableDelegate(a);
+				m_EnableDelegate(newVal);
 			return ;
 		}
 
-		public void Initialize(GmeLib.IMgaProject a) {
+		public void Initialize(GmeLib.IMgaProject p) {
 			if (m_InitializeDelegate != null)
-				m_InitializeDelegate(a);
+				m_InitializeDelegate(p);
 			return ;
 		}
 
-		public void Invoke(GmeLib.IMgaProject a, GmeLib.IMgaFCOs b, int c) {
+		public void Invoke(GmeLib.IMgaProject Project, GmeLib.IMgaFCOs selectedobjs, int param) {
 			if (m_InvokeDelegate != null)
-				m_InvokeDelegate(a, b, c);
+				m_InvokeDelegate(Project, selectedobjs, param);
 			return ;
 		}
 
