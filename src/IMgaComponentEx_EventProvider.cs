@@ -45,15 +45,13 @@ namespace GmeLib
             // Runs only on the first add, or on the first add after the last handler was removed.
             // It builds a new, empty helper list, so it must not run while helpers are still
             // stored.
-            UCOMIConnectionPoint pCP = null;
 
             // This IID selects the event interface whose connection point is requested. It must
             // match the interface identity that the sink helper implements, or Advise will fail.
-            Guid IID_IMgaComponentEx_Event = new Guid(0x11bb44d9, 0x2e2c, 0x11d3, 0xb3, 0x6d, 0x00, 0x60, 0x08, 0x2d, 0xf8, 0x84);
+            Guid IID_IMgaComponentEx = typeof(IMgaComponentEx).GUID;
             // This COM call fails if the container exposes no connection point for the IID. In
             // that case no state is changed, because the list is created only after this call.
-            m_ConnectionPointContainer.FindConnectionPoint(ref IID_IMgaComponentEx_Event, out pCP);
-            m_ConnectionPoint = (UCOMIConnectionPoint)pCP;
+            m_ConnectionPointContainer.FindConnectionPoint(ref IID_IMgaComponentEx, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -121,15 +121,10 @@ namespace GmeLib
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.UCOMIConnectionPoint tempConnectionPoint = null;
         System.Guid tempGUID;
-			// These sixteen bytes form the interface ID of the outgoing interface whose connection
-			// point is looked up. Keep them as they stand, because FindConnectionPoint matches on
-			// this exact ID.
-			byte[] tempBytes = new byte[16] {217, 2, 187, 17, 44, 46, 211, 17, 179, 109, 0, 96, 8, 45, 248, 132};
-			tempGUID = new System.Guid(tempBytes);
-			m_ConnectionPointContainer.FindConnectionPoint(ref tempGUID, out tempConnectionPoint);
-			m_ConnectionPoint = tempConnectionPoint;
+			// The interface ID of the outgoing interface whose connection point is looked up.
+			tempGUID = typeof(IMgaComponent).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tempGUID, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
