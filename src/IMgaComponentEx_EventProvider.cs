@@ -69,13 +69,11 @@ namespace GmeLib
         
                 IMgaComponentEx_SinkHelper spSinkHelper = new IMgaComponentEx_SinkHelper();
 
-                int dwCookie = 0;
                 // Advise runs before the delegate is stored. If Advise throws, the helper is never
                 // added to the list, so no stale entry is left behind.
-                m_ConnectionPoint.Advise(spSinkHelper, out(dwCookie));
                 // The cookie is kept on the helper because Unadvise needs the same value later to
                 // disconnect this single sink.
-                spSinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(spSinkHelper, out spSinkHelper.m_dwCookie);
                 spSinkHelper.m_get_ComponentParameterDelegate = handler;
 
                 // Adding the same handler twice creates two helpers and two cookies. Each remove
@@ -100,14 +98,12 @@ namespace GmeLib
                     // A helper is matched only by this one delegate field. Helpers that were
                     // registered for other events have it null and are skipped.
                     if (spSinkHelper.m_get_ComponentParameterDelegate != null && 
-                        spSinkHelper.m_get_ComponentParameterDelegate.Equals(handler) == true)
+                        spSinkHelper.m_get_ComponentParameterDelegate.Equals(handler))
                     {
-                        int dwCookie = spSinkHelper.m_dwCookie;
-
                         // The helper is taken out of the list before Unadvise. If Unadvise throws,
                         // the list no longer refers to a connection that may still be live.
                         m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(dwCookie);
+                        m_ConnectionPoint.Unadvise(spSinkHelper.m_dwCookie);
 
                         // A count of 1 or less before removal means the list is now empty. Both
                         // fields are reset so that the next add calls Init again.
@@ -136,9 +132,7 @@ namespace GmeLib
         
                 IMgaComponentEx_SinkHelper spSinkHelper = new IMgaComponentEx_SinkHelper();
 
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(spSinkHelper, out(dwCookie));
-                spSinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(spSinkHelper, out spSinkHelper.m_dwCookie);
                 spSinkHelper.m_set_ComponentParameterDelegate = handler;
 
                 m_aEventSinkHelpers.Add(spSinkHelper);
@@ -156,12 +150,10 @@ namespace GmeLib
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
 
                     if (spSinkHelper.m_set_ComponentParameterDelegate != null && 
-                        spSinkHelper.m_set_ComponentParameterDelegate.Equals(handler) == true)
+                        spSinkHelper.m_set_ComponentParameterDelegate.Equals(handler))
                     {
-                        int dwCookie = spSinkHelper.m_dwCookie;
-
                         m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(dwCookie);
+                        m_ConnectionPoint.Unadvise(spSinkHelper.m_dwCookie);
 
                         if (count <= 1)
                         {
@@ -188,9 +180,7 @@ namespace GmeLib
         
                 IMgaComponentEx_SinkHelper spSinkHelper = new IMgaComponentEx_SinkHelper();
 
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(spSinkHelper, out(dwCookie));
-                spSinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(spSinkHelper, out spSinkHelper.m_dwCookie);
                 spSinkHelper.m_get_ComponentProgIDDelegate = handler;
 
                 m_aEventSinkHelpers.Add(spSinkHelper);
@@ -208,12 +198,10 @@ namespace GmeLib
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
 
                     if (spSinkHelper.m_get_ComponentProgIDDelegate != null && 
-                        spSinkHelper.m_get_ComponentProgIDDelegate.Equals(handler) == true)
+                        spSinkHelper.m_get_ComponentProgIDDelegate.Equals(handler))
                     {
-                        int dwCookie = spSinkHelper.m_dwCookie;
-
                         m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(dwCookie);
+                        m_ConnectionPoint.Unadvise(spSinkHelper.m_dwCookie);
 
                         if (count <= 1)
                         {
@@ -240,9 +228,7 @@ namespace GmeLib
         
                 IMgaComponentEx_SinkHelper spSinkHelper = new IMgaComponentEx_SinkHelper();
 
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(spSinkHelper, out(dwCookie));
-                spSinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(spSinkHelper, out spSinkHelper.m_dwCookie);
                 spSinkHelper.m_ObjectsInvokeExDelegate = handler;
 
                 m_aEventSinkHelpers.Add(spSinkHelper);
@@ -260,12 +246,10 @@ namespace GmeLib
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
 
                     if (spSinkHelper.m_ObjectsInvokeExDelegate != null && 
-                        spSinkHelper.m_ObjectsInvokeExDelegate.Equals(handler) == true)
+                        spSinkHelper.m_ObjectsInvokeExDelegate.Equals(handler))
                     {
-                        int dwCookie = spSinkHelper.m_dwCookie;
-
                         m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(dwCookie);
+                        m_ConnectionPoint.Unadvise(spSinkHelper.m_dwCookie);
 
                         if (count <= 1)
                         {
@@ -292,9 +276,7 @@ namespace GmeLib
         
                 IMgaComponentEx_SinkHelper spSinkHelper = new IMgaComponentEx_SinkHelper();
 
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(spSinkHelper, out(dwCookie));
-                spSinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(spSinkHelper, out spSinkHelper.m_dwCookie);
                 spSinkHelper.m_InvokeExDelegate = handler;
 
                 m_aEventSinkHelpers.Add(spSinkHelper);
@@ -312,12 +294,10 @@ namespace GmeLib
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
 
                     if (spSinkHelper.m_InvokeExDelegate != null && 
-                        spSinkHelper.m_InvokeExDelegate.Equals(handler) == true)
+                        spSinkHelper.m_InvokeExDelegate.Equals(handler))
                     {
-                        int dwCookie = spSinkHelper.m_dwCookie;
-
                         m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(dwCookie);
+                        m_ConnectionPoint.Unadvise(spSinkHelper.m_dwCookie);
 
                         if (count <= 1)
                         {
@@ -344,9 +324,7 @@ namespace GmeLib
         
                 IMgaComponentEx_SinkHelper spSinkHelper = new IMgaComponentEx_SinkHelper();
 
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(spSinkHelper, out(dwCookie));
-                spSinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(spSinkHelper, out spSinkHelper.m_dwCookie);
                 spSinkHelper.m_get_ParadigmDelegate = handler;
 
                 m_aEventSinkHelpers.Add(spSinkHelper);
@@ -364,12 +342,10 @@ namespace GmeLib
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
 
                     if (spSinkHelper.m_get_ParadigmDelegate != null && 
-                        spSinkHelper.m_get_ParadigmDelegate.Equals(handler) == true)
+                        spSinkHelper.m_get_ParadigmDelegate.Equals(handler))
                     {
-                        int dwCookie = spSinkHelper.m_dwCookie;
-
                         m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(dwCookie);
+                        m_ConnectionPoint.Unadvise(spSinkHelper.m_dwCookie);
 
                         if (count <= 1)
                         {
@@ -396,9 +372,7 @@ namespace GmeLib
         
                 IMgaComponentEx_SinkHelper spSinkHelper = new IMgaComponentEx_SinkHelper();
 
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(spSinkHelper, out(dwCookie));
-                spSinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(spSinkHelper, out spSinkHelper.m_dwCookie);
                 spSinkHelper.m_get_ComponentTypeDelegate = handler;
 
                 m_aEventSinkHelpers.Add(spSinkHelper);
@@ -416,12 +390,10 @@ namespace GmeLib
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
 
                     if (spSinkHelper.m_get_ComponentTypeDelegate != null && 
-                        spSinkHelper.m_get_ComponentTypeDelegate.Equals(handler) == true)
+                        spSinkHelper.m_get_ComponentTypeDelegate.Equals(handler))
                     {
-                        int dwCookie = spSinkHelper.m_dwCookie;
-
                         m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(dwCookie);
+                        m_ConnectionPoint.Unadvise(spSinkHelper.m_dwCookie);
 
                         if (count <= 1)
                         {
@@ -448,9 +420,7 @@ namespace GmeLib
         
                 IMgaComponentEx_SinkHelper spSinkHelper = new IMgaComponentEx_SinkHelper();
 
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(spSinkHelper, out(dwCookie));
-                spSinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(spSinkHelper, out spSinkHelper.m_dwCookie);
                 spSinkHelper.m_get_ComponentNameDelegate = handler;
 
                 m_aEventSinkHelpers.Add(spSinkHelper);
@@ -468,12 +438,10 @@ namespace GmeLib
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
 
                     if (spSinkHelper.m_get_ComponentNameDelegate != null && 
-                        spSinkHelper.m_get_ComponentNameDelegate.Equals(handler) == true)
+                        spSinkHelper.m_get_ComponentNameDelegate.Equals(handler))
                     {
-                        int dwCookie = spSinkHelper.m_dwCookie;
-
                         m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(dwCookie);
+                        m_ConnectionPoint.Unadvise(spSinkHelper.m_dwCookie);
 
                         if (count <= 1)
                         {
@@ -500,9 +468,7 @@ namespace GmeLib
         
                 IMgaComponentEx_SinkHelper spSinkHelper = new IMgaComponentEx_SinkHelper();
 
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(spSinkHelper, out(dwCookie));
-                spSinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(spSinkHelper, out spSinkHelper.m_dwCookie);
                 spSinkHelper.m_set_InteractiveModeDelegate = handler;
 
                 m_aEventSinkHelpers.Add(spSinkHelper);
@@ -520,12 +486,10 @@ namespace GmeLib
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
 
                     if (spSinkHelper.m_set_InteractiveModeDelegate != null && 
-                        spSinkHelper.m_set_InteractiveModeDelegate.Equals(handler) == true)
+                        spSinkHelper.m_set_InteractiveModeDelegate.Equals(handler))
                     {
-                        int dwCookie = spSinkHelper.m_dwCookie;
-
                         m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(dwCookie);
+                        m_ConnectionPoint.Unadvise(spSinkHelper.m_dwCookie);
 
                         if (count <= 1)
                         {
@@ -552,9 +516,7 @@ namespace GmeLib
         
                 IMgaComponentEx_SinkHelper spSinkHelper = new IMgaComponentEx_SinkHelper();
 
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(spSinkHelper, out(dwCookie));
-                spSinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(spSinkHelper, out spSinkHelper.m_dwCookie);
                 spSinkHelper.m_get_InteractiveModeDelegate = handler;
 
                 m_aEventSinkHelpers.Add(spSinkHelper);
@@ -572,12 +534,10 @@ namespace GmeLib
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
 
                     if (spSinkHelper.m_get_InteractiveModeDelegate != null && 
-                        spSinkHelper.m_get_InteractiveModeDelegate.Equals(handler) == true)
+                        spSinkHelper.m_get_InteractiveModeDelegate.Equals(handler))
                     {
-                        int dwCookie = spSinkHelper.m_dwCookie;
-
                         m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(dwCookie);
+                        m_ConnectionPoint.Unadvise(spSinkHelper.m_dwCookie);
 
                         if (count <= 1)
                         {
@@ -604,9 +564,7 @@ namespace GmeLib
         
                 IMgaComponentEx_SinkHelper spSinkHelper = new IMgaComponentEx_SinkHelper();
 
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(spSinkHelper, out(dwCookie));
-                spSinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(spSinkHelper, out spSinkHelper.m_dwCookie);
                 spSinkHelper.m_EnableDelegate = handler;
 
                 m_aEventSinkHelpers.Add(spSinkHelper);
@@ -624,12 +582,10 @@ namespace GmeLib
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
 
                     if (spSinkHelper.m_EnableDelegate != null && 
-                        spSinkHelper.m_EnableDelegate.Equals(handler) == true)
+                        spSinkHelper.m_EnableDelegate.Equals(handler))
                     {
-                        int dwCookie = spSinkHelper.m_dwCookie;
-
                         m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(dwCookie);
+                        m_ConnectionPoint.Unadvise(spSinkHelper.m_dwCookie);
 
                         if (count <= 1)
                         {
@@ -656,9 +612,7 @@ namespace GmeLib
         
                 IMgaComponentEx_SinkHelper spSinkHelper = new IMgaComponentEx_SinkHelper();
 
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(spSinkHelper, out(dwCookie));
-                spSinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(spSinkHelper, out spSinkHelper.m_dwCookie);
                 spSinkHelper.m_InitializeDelegate = handler;
 
                 m_aEventSinkHelpers.Add(spSinkHelper);
@@ -676,12 +630,10 @@ namespace GmeLib
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
 
                     if (spSinkHelper.m_InitializeDelegate != null && 
-                        spSinkHelper.m_InitializeDelegate.Equals(handler) == true)
+                        spSinkHelper.m_InitializeDelegate.Equals(handler))
                     {
-                        int dwCookie = spSinkHelper.m_dwCookie;
-
                         m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(dwCookie);
+                        m_ConnectionPoint.Unadvise(spSinkHelper.m_dwCookie);
 
                         if (count <= 1)
                         {
@@ -708,9 +660,7 @@ namespace GmeLib
         
                 IMgaComponentEx_SinkHelper spSinkHelper = new IMgaComponentEx_SinkHelper();
 
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(spSinkHelper, out(dwCookie));
-                spSinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(spSinkHelper, out spSinkHelper.m_dwCookie);
                 spSinkHelper.m_InvokeDelegate = handler;
 
                 m_aEventSinkHelpers.Add(spSinkHelper);
@@ -728,12 +678,10 @@ namespace GmeLib
                     IMgaComponentEx_SinkHelper spSinkHelper = (IMgaComponentEx_SinkHelper)m_aEventSinkHelpers[index];
 
                     if (spSinkHelper.m_InvokeDelegate != null && 
-                        spSinkHelper.m_InvokeDelegate.Equals(handler) == true)
+                        spSinkHelper.m_InvokeDelegate.Equals(handler))
                     {
-                        int dwCookie = spSinkHelper.m_dwCookie;
-
                         m_aEventSinkHelpers.RemoveAt(index);
-                        m_ConnectionPoint.Unadvise(dwCookie);
+                        m_ConnectionPoint.Unadvise(spSinkHelper.m_dwCookie);
 
                         if (count <= 1)
                         {

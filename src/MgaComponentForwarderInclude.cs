@@ -136,15 +136,13 @@ namespace GmeLib
 		try {
 			if (m_ConnectionPoint == null) Init();
 			IMgaComponent_SinkHelper tempSinkHelper = new IMgaComponent_SinkHelper();
-			int tempCookie;
 			// Each handler gets its own sink object and its own Advise, so the source holds one
 			// connection per registered handler. Every call from the source reaches each sink, and
 			// only the one field set below answers.
-			m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
 			// The cookie is kept only so the matching remove can Unadvise this exact connection.
 			// If Advise throws, the helper is never added to the list, so the list never holds a
 			// sink that is not connected.
-			tempSinkHelper.m_dwCookie = tempCookie;
+			m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 			// The delegate is stored after Advise returns. A call arriving in that gap gets the
 			// helper's default result, such as null or false.
 			tempSinkHelper.m_get_ParadigmDelegate = handler;
@@ -193,9 +191,7 @@ namespace GmeLib
 		try {
 			if (m_ConnectionPoint == null) Init();
 			IMgaComponent_SinkHelper tempSinkHelper = new IMgaComponent_SinkHelper();
-			int tempCookie;
-			m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-			tempSinkHelper.m_dwCookie = tempCookie;
+			m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 			tempSinkHelper.m_get_ComponentTypeDelegate = handler;
 			m_aEventSinkHelpers.Add(tempSinkHelper);
 		} finally {
@@ -233,9 +229,7 @@ namespace GmeLib
 		try {
 			if (m_ConnectionPoint == null) Init();
 			IMgaComponent_SinkHelper tempSinkHelper = new IMgaComponent_SinkHelper();
-			int tempCookie;
-			m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-			tempSinkHelper.m_dwCookie = tempCookie;
+			m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 			tempSinkHelper.m_get_ComponentNameDelegate = handler;
 			m_aEventSinkHelpers.Add(tempSinkHelper);
 		} finally {
@@ -273,9 +267,7 @@ namespace GmeLib
 		try {
 			if (m_ConnectionPoint == null) Init();
 			IMgaComponent_SinkHelper tempSinkHelper = new IMgaComponent_SinkHelper();
-			int tempCookie;
-			m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-			tempSinkHelper.m_dwCookie = tempCookie;
+			m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 			tempSinkHelper.m_set_InteractiveModeDelegate = handler;
 			m_aEventSinkHelpers.Add(tempSinkHelper);
 		} finally {
@@ -313,9 +305,7 @@ namespace GmeLib
 		try {
 			if (m_ConnectionPoint == null) Init();
 			IMgaComponent_SinkHelper tempSinkHelper = new IMgaComponent_SinkHelper();
-			int tempCookie;
-			m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-			tempSinkHelper.m_dwCookie = tempCookie;
+			m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 			tempSinkHelper.m_get_InteractiveModeDelegate = handler;
 			m_aEventSinkHelpers.Add(tempSinkHelper);
 		} finally {
@@ -353,9 +343,7 @@ namespace GmeLib
 		try {
 			if (m_ConnectionPoint == null) Init();
 			IMgaComponent_SinkHelper tempSinkHelper = new IMgaComponent_SinkHelper();
-			int tempCookie;
-			m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-			tempSinkHelper.m_dwCookie = tempCookie;
+			m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 			tempSinkHelper.m_EnableDelegate = handler;
 			m_aEventSinkHelpers.Add(tempSinkHelper);
 		} finally {
@@ -393,9 +381,7 @@ namespace GmeLib
 		try {
 			if (m_ConnectionPoint == null) Init();
 			IMgaComponent_SinkHelper tempSinkHelper = new IMgaComponent_SinkHelper();
-			int tempCookie;
-			m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-			tempSinkHelper.m_dwCookie = tempCookie;
+			m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 			tempSinkHelper.m_InitializeDelegate = handler;
 			m_aEventSinkHelpers.Add(tempSinkHelper);
 		} finally {
@@ -433,9 +419,7 @@ namespace GmeLib
 		try {
 			if (m_ConnectionPoint == null) Init();
 			IMgaComponent_SinkHelper tempSinkHelper = new IMgaComponent_SinkHelper();
-			int tempCookie;
-			m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
-			tempSinkHelper.m_dwCookie = tempCookie;
+			m_ConnectionPoint.Advise(tempSinkHelper, out tempSinkHelper.m_dwCookie);
 			tempSinkHelper.m_InvokeDelegate = handler;
 			m_aEventSinkHelpers.Add(tempSinkHelper);
 		} finally {
