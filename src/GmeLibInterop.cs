@@ -8,7 +8,7 @@ namespace GmeLib
     /// by slot and not by name. Reordering, inserting or removing a member shifts every later slot
     /// and calls the wrong native method.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("C851E130-C1FD-11D3-9AD2-00AA00B6FE26")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("C851E130-C1FD-11D3-9AD2-00AA00B6FE26")]
     public interface IMgaMetaRoles : System.Collections.IEnumerable
     {
         [DispId(0x60020000)]
@@ -44,7 +44,7 @@ namespace GmeLib
     /// members below are therefore declared again, ahead of the set-specific ones, in the order the
     /// native interface expects.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("83BA3253-B758-11D3-ABAE-000000000000")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("83BA3253-B758-11D3-ABAE-000000000000")]
     public interface IMgaMetaSet : IMgaMetaFCO
     {
         /// <summary>

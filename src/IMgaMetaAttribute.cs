@@ -10,7 +10,7 @@ namespace GmeLib
     /// derived interface must list the base slots before its own.
     /// </summary>
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("83BA3259-B758-11D3-ABAE-000000000000")]
     public interface IMgaMetaAttribute : IMgaMetaBase
     {

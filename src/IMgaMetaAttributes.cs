@@ -10,7 +10,7 @@ namespace GmeLib
     /// returned by DispId -4.
     /// </summary>
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("C6922740-C1FD-11D3-9AD2-00AA00B6FE26")]
     public interface IMgaMetaAttributes : IEnumerable
     {

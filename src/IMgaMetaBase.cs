@@ -9,7 +9,7 @@ namespace GmeLib
     /// the vtable layout, so reordering breaks every call.
     /// </summary>
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("DB1E0FB7-C9CB-11D3-9AD2-00AA00B6FE26")]
     public interface IMgaMetaBase
     {

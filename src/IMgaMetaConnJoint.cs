@@ -8,7 +8,7 @@ namespace GmeLib
     /// One joint of a connection definition; pointer specs hang off each joint.
     /// </summary>
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("83BA3257-B758-11D3-ABAE-000000000000")]
     public interface IMgaMetaConnJoint
     {

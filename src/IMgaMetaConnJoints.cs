@@ -10,7 +10,7 @@ namespace GmeLib
     /// </summary>
     [ComImport]
     [Guid("C8432623-C1FD-11D3-9AD2-00AA00B6FE27")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMgaMetaConnJoints : IEnumerable
     {
         [DispId(1610743808)]

@@ -11,10 +11,10 @@ namespace GmeLib {
     /// </summary>
     [GuidAttribute("270B4F9A-B17C-11D3-9AD1-00AA00B6FE26")]
     [ComImport()]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMgaModel : IMgaFCO {
         /// <summary>
-        /// TypeLibType 4160 marks the interface as dual and dispatchable, so each DispId must keep
+        /// TypeLibType marks the interface as dual and dispatchable, so each DispId must keep
         /// its value for callers that bind by DispId.
         /// </summary>
         [DispId(1610743808)]

@@ -11,7 +11,7 @@ namespace GmeLib {
     /// </summary>
     [ComImport()]
     [Guid("c87caa70-c1fd-11d3-9ad2-00aa00b6fe26")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMgaTerritories : IEnumerable {
         
         [DispId(0x60030000)]

@@ -10,7 +10,7 @@ namespace GmeLib {
     /// </summary>
     [ComImport()]
     [Guid("32d1f3a3-d276-11d3-9ad5-00aa00b6fe26")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMgaTerritory {
         
         [DispId(0x60030000)]

@@ -6,12 +6,12 @@ namespace GmeLib {
     
     
     /// <summary>
-    /// The standard COM error-info interface. InterfaceType 1 means IUnknown-only, with no
+    /// The standard COM error-info interface. InterfaceIsIUnknown means IUnknown-only, with no
     /// IDispatch slots.
     /// </summary>
     [ComImport()]
     [Guid("DF0B3D60-548F-101B-8E65-08002B2BD119")]
-    [InterfaceType(1)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ISupportErrorInfo {
         
         /// <summary>

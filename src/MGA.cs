@@ -14,7 +14,7 @@ namespace GmeLib {
     /// </summary>
     [ComImport]
     [Guid("83BA3251-B758-11D3-ABAE-000000000000")]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMgaMetaReference : IMgaMetaFCO {
         /// <summary>
         /// Getter and setter share one DispId because late-bound callers reach both through the
@@ -238,7 +238,7 @@ namespace GmeLib {
     /// </summary>
     [ComImport]
     [Guid("83BA323D-B758-11D3-ABAE-000000000000")]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMgaMetaRegNode {
         [DispId(0x60030000)]
         string Name {
@@ -302,7 +302,7 @@ namespace GmeLib {
     /// </summary>
     [ComImport]
     [Guid("C795ED20-C1FD-11D3-9AD2-00AA00B6FE27")]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMgaMetaRegNodes : System.Collections.IEnumerable {
         [DispId(0x60030000)]
         int Count {
@@ -371,7 +371,7 @@ namespace GmeLib {
     /// </summary>
     [ComImport]
     [Guid("83BA324D-B758-11D3-ABAE-000000000000")]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMgaMetaRole : IMgaMetaBase {
         /// <summary>
         /// This block restates the base interface with the same DispIds as the reference interface.

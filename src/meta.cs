@@ -52,12 +52,12 @@ public delegate bool IMgaComponent_get_InteractiveModeEventHandler ();
 [ComVisible(false)]
 public delegate bool IMgaComponent_get_InteractiveModeEventHandler_2 ();
 /// <summary>
-/// TypeLibType 4160 is FDual | FDispatchable. Callers can bind either through the vtable or through
+/// With FDual | FDispatchable, callers can bind either through the vtable or through
 /// IDispatch by DispId, so both the member order and the DispIds must keep matching the type
 /// library.
 /// </summary>
 [ComImport]
-[TypeLibType((short)4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [Guid("C8CDA760-C1FD-11D3-9AD2-00AA00B6FE26")]
 public interface IMgaComponents : System.Collections.IEnumerable {
     [DispId(1610743808)]
@@ -100,14 +100,14 @@ public interface IMgaComponents : System.Collections.IEnumerable {
     [DispId(1610743815)]
     void Remove([In]int n); }
 /// <summary>
-/// InterfaceType 1 is InterfaceIsIUnknown, so calls go only through the vtable and the DispIds are
-/// not used. TypeLibType 256 is FOleAutomation, which limits parameters to automation-compatible
+/// With InterfaceIsIUnknown, calls go only through the vtable and the DispIds are
+/// not used. FOleAutomation limits parameters to automation-compatible
 /// types.
 /// </summary>
 [ComImport]
 [Guid("11BB02D9-2E2C-11D3-B36D-0060082DF884")]
-[InterfaceType((short)1)]
-[TypeLibType((short)256)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 public interface IMgaComponent {
     [MethodImpl(MethodImplOptions.InternalCall)]
     void Invoke ([MarshalAs(UnmanagedType.Interface), In]IMgaProject Project,[MarshalAs(UnmanagedType.Interface), In]IMgaFCOs selectedobjs,[In]int param);
@@ -139,7 +139,7 @@ public interface IMgaComponent {
 /// </summary>
 [ComImport]
 [Guid("11BB44D9-2E2C-11D3-B36D-0060082DF884")]
-[InterfaceType((short)1)]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 public interface IMgaComponentEx : IMgaComponent {
     [MethodImpl(MethodImplOptions.InternalCall)]
     void Invoke ([MarshalAs(UnmanagedType.Interface), In]IMgaProject Project,[MarshalAs(UnmanagedType.Interface), In]IMgaFCOs selectedobjs,[In]int param);
@@ -204,7 +204,7 @@ public delegate object IMgaComponentEx_get_ComponentParameterEventHandler ([Mars
 [ComVisible(false)]
 public delegate void IMgaComponentEx_set_ComponentParameterEventHandler ([MarshalAs (UnmanagedType.BStr), In]string Name,[MarshalAs (UnmanagedType.Struct), In]object pVal);
 [ComImport]
-[TypeLibType((short)4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [Guid("C6F3F340-C1FD-11D3-9AD2-00AA00B6FE26")]
 public interface IMgaAttributes : System.Collections.IEnumerable {
     [DispId(1610743808)]
@@ -239,7 +239,7 @@ public interface IMgaAttributes : System.Collections.IEnumerable {
     [DispId(1610743815)]
     void Remove([In]int n); }
 [ComImport]
-[TypeLibType((short)4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [Guid("CBF20084-BD43-11D3-9AD2-00AA00B6FE26")]
 public interface IMgaAttribute {
     [DispId(1610743808)]
@@ -379,7 +379,7 @@ public interface IMgaAttribute {
 /// collections alike.
 /// </summary>
 [ComImport]
-[TypeLibType((short)4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [Guid("C8A5EC80-C1FD-11D3-9AD2-00AA00B6FE26")]
 public interface IMgaAddOns : System.Collections.IEnumerable {
     [DispId(1610743808)]
